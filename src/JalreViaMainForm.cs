@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data.SqlServerCe;
 using System.Drawing;
 using System.Windows.Forms;
 using RenreRel.Properties;
@@ -21,6 +23,39 @@ namespace RenreRel
         {
             if (openFileDialogDatabase.ShowDialog(this) == DialogResult.OK)
                 textBoxDatabasePath.Text = openFileDialogDatabase.FileName;
+        }
+
+        //this checks the database for the update, runs it when it is missing, and shows the outcome.
+        private void buttonUpdate_Click(object sender, EventArgs e)
+        {
+            String path = textBoxDatabasePath.Text;
+            SDFWork work = new SDFWork();
+            String status = work.CheckUpdate(new SqlCeConnection("Data Source=" + path));
+            if (status == "true")
+            {
+                ShowResult("This database already has the firearm category update.");
+                return;
+            }
+            if (status != "false")
+            {
+                ShowResult(status);
+                return;
+            }
+
+            List<String> lines = work.SDFUpdate(new SqlCeConnection("Data Source=" + path));
+            if (lines[lines.Count - 1] == "true")
+            {
+                lines[lines.Count - 1] = "The firearm category update is done.";
+                work.handletextfile(new SqlCeConnection("Data Source=" + path), path);
+                lines.Add("Combination.txt, the forms with RIFLE/SHOTGUN items, is written beside the database.");
+            }
+            ShowResult(lines.ToArray());
+        }
+
+        //SDFWork's texts break lines with \n alone.
+        private void ShowResult(params String[] lines)
+        {
+            textBoxResult.Text = String.Join("\n", lines).Replace("\n", Environment.NewLine);
         }
     }
 }

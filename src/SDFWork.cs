@@ -108,10 +108,12 @@ namespace RenreRel
                 }
                 MessageBox.Show(exc.Errors.ToString());
                 conn.Close();
+                sqlCompanyList = sqlCompanyInfo(conn);
+                sqlCompanyList.Add("Error on Update: " + exc.Message + "\nWhat to do: Escalate to Tier 3.");
+                return sqlCompanyList;
             }
             catch (Exception) { conn.Close(); sqlCompanyList = sqlCompanyInfo(conn); sqlCompanyList.Add("Error 02: Unknown Error Has Occured When Trying To Connect To SQL!\nWhat to do: Be sures SQLCE is installed and this computer can reach it."); conn.Close(); return sqlCompanyList; }
-            // SqlCe errors other than the invalid column also reach this point, so the list still
-            // ends with "true" after them.
+            // Only when every step ran does the list end with "true".
             sqlCompanyList = sqlCompanyInfo(conn);
             sqlCompanyList.Add("true");
             conn.Close();
