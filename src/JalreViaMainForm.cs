@@ -47,7 +47,7 @@ namespace RenreRel
             {
                 lines[lines.Count - 1] = "The firearm category update is done.";
                 work.handletextfile(new SqlCeConnection("Data Source=" + path), path);
-                lines.Add("Combination.txt, the forms with RIFLE/SHOTGUN items, is written beside the database.");
+                lines.Add("Forms with RIFLE/SHOTGUN items, if any, are listed in Combination.txt beside the database.");
             }
             ShowResult(lines.ToArray());
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -41,7 +42,7 @@ namespace RenreRel.Tests
                 connection.Open();
                 using (var reader = new SqliteCommand(sql, connection).ExecuteReader())
                 {
-                    var values = new System.Collections.Generic.List<string>();
+                    var values = new List<string>();
                     while (reader.Read())
                         values.Add(Convert.ToString(reader[0]));
                     return values.ToArray();
