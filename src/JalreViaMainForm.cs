@@ -29,8 +29,9 @@ namespace RenreRel
         private void buttonUpdate_Click(object sender, EventArgs e)
         {
             String path = textBoxDatabasePath.Text;
+            String connection = "Data Source=" + path;
             SDFWork work = new SDFWork();
-            String status = work.CheckUpdate(new SqlCeConnection("Data Source=" + path));
+            String status = work.CheckUpdate(new SqlCeConnection(connection));
             if (status == "true")
             {
                 ShowResult("This database already has the firearm category update.");
@@ -42,11 +43,11 @@ namespace RenreRel
                 return;
             }
 
-            List<String> lines = work.SDFUpdate(new SqlCeConnection("Data Source=" + path));
+            List<String> lines = work.SDFUpdate(new SqlCeConnection(connection));
             if (lines[lines.Count - 1] == "true")
             {
                 lines[lines.Count - 1] = "The firearm category update is done.";
-                work.handletextfile(new SqlCeConnection("Data Source=" + path), path);
+                work.handletextfile(new SqlCeConnection(connection), path);
                 lines.Add("Forms with RIFLE/SHOTGUN items, if any, are listed in Combination.txt beside the database.");
             }
             ShowResult(lines.ToArray());

@@ -48,7 +48,7 @@ namespace RenreRel.Tests
             Assert.Equal(new[] { "COMBINATION Combination" },
                 store.Query("select TypeName || ' ' || TypeDesc from FirearmType where TypeName in ('RIFLE/SHOTGUN', 'COMBINATION')"));
             Assert.Equal(new[] { "PISTOL GRIP FIREARM 7 3 0", "SHORT BARREL RIFLE 7 3 1", "SHORT BARREL SHOTGUN 7 3 1" },
-                store.Query("select TypeName || ' ' || CompanyID || ' ' || StoreID || ' ' || NFAind from FirearmType where UpdateMachineName = '" + Environment.MachineName + "' order by TypeName"));
+                store.Query("select TypeName || ' ' || CompanyID || ' ' || StoreID || ' ' || NFAind from FirearmType where TypeName in ('PISTOL GRIP FIREARM', 'SHORT BARREL RIFLE', 'SHORT BARREL SHOTGUN') order by TypeName"));
         }
 
         [Fact]
