@@ -142,23 +142,23 @@ namespace RenreRel
                 SqlCeDataReader sqlCompanyReader = scriptName.ExecuteReader();
                 while (sqlCompanyReader.Read())
                 {
-                    if (sqlCompanyReader[0] == null)
+                    if (sqlCompanyReader[0] == DBNull.Value)
                         DBName = "Unknown";
                     else
                         DBName = sqlCompanyReader[0].ToString();
-                    if (sqlCompanyReader[1] == null)
+                    if (sqlCompanyReader[1] == DBNull.Value)
                         DBLocation = "Unknown";
                     else
                         DBLocation = sqlCompanyReader[1].ToString();
-                    if (sqlCompanyReader[2] == null)
+                    if (sqlCompanyReader[2] == DBNull.Value)
                         DBCity = "Unknown";
                     else
                         DBCity = sqlCompanyReader[2].ToString();
-                    if (sqlCompanyReader[3] == null)
+                    if (sqlCompanyReader[3] == DBNull.Value)
                         DBState = "Unknown";
                     else
                         DBState = sqlCompanyReader[3].ToString();
-                    if (sqlCompanyReader[4] == null)
+                    if (sqlCompanyReader[4] == DBNull.Value)
                         DBZip = "Unknown";
                     else
                         DBZip = sqlCompanyReader[4].ToString();
