@@ -15,7 +15,7 @@ namespace RenreRel
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-                Application.Run(new JalreViaMainForm());
+            Application.Run(new JalreViaMainForm());
         }
     }
 }

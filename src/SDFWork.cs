@@ -27,7 +27,7 @@ namespace RenreRel
             String sqlGetStoreID = "select Top 1 StoreID from FirearmType";
             // Renames only rows named exactly 'RIFLE/SHOTGUN'. When no row matches, nothing
             // changes and no error is raised.
-            String sqlAdjustRIFLESHOTUN = "Update FirearmType Set TypeName = 'COMBINATION', TypeDesc = 'Combination' Where TypeName = 'RIFLE/SHOTGUN';";
+            String sqlAdjustRIFLESHOTGUN = "Update FirearmType Set TypeName = 'COMBINATION', TypeDesc = 'Combination' Where TypeName = 'RIFLE/SHOTGUN';";
             // NFAind is 0 for this category, while the two short barrel categories below set it to
             // 1.
             String sqlAddPISTOLGRIPFIREARM = @"INSERT INTO FirearmType ([CompanyID], [StoreID], [TypeName], [TypeDesc], [NFAind],  [UpdateUserID], [UpdateDateTime],  [UpdateProcessID], [UpdateMachineName],  [Active])
@@ -55,7 +55,7 @@ namespace RenreRel
                 String storeID = script.ExecuteScalar().ToString();
                 conn.Close(); conn.Open();
 
-                script = new SqlCeCommand(sqlAdjustRIFLESHOTUN, conn);
+                script = new SqlCeCommand(sqlAdjustRIFLESHOTGUN, conn);
                 script.ExecuteNonQuery();
                 conn.Close(); conn.Open();
 
@@ -136,9 +136,9 @@ namespace RenreRel
             try
             {
                 // Only the first FFL row is used.
-                String CompanyName = "Select Top 1 TradeName, FFLAddress, FFLCity, FFLState, FFLZip From FFL";
+                String sqlGetCompanyInfo = "Select Top 1 TradeName, FFLAddress, FFLCity, FFLState, FFLZip From FFL";
                 conn.Open();
-                SqlCeCommand scriptName = new SqlCeCommand(CompanyName, conn);
+                SqlCeCommand scriptName = new SqlCeCommand(sqlGetCompanyInfo, conn);
                 SqlCeDataReader sqlCompanyReader = scriptName.ExecuteReader();
                 while (sqlCompanyReader.Read())
                 {
@@ -207,9 +207,9 @@ namespace RenreRel
                 SqlCeCommand sqlScript = new SqlCeCommand(sqlType, conn);
                 // With no matching row, ExecuteScalar returns null and ToString throws. The
                 // general catch then turns that into "false", so the update runs.
-                String sqlStringReader = sqlScript.ExecuteScalar().ToString();
+                String sqlTypeName = sqlScript.ExecuteScalar().ToString();
 
-                if (sqlStringReader == "SHORT BARREL SHOTGUN")
+                if (sqlTypeName == "SHORT BARREL SHOTGUN")
                 {
                     conn.Close();
                     return "true";
@@ -235,7 +235,7 @@ namespace RenreRel
                 else if (exc.ToString().Contains("The specified table does not exist."))
                 {
                     conn.Close();
-                    return "Error on Checking for Update Status: " + exc.Message.ToString() + "\nWhat to do: What to do: Escalate to Tier 3.";
+                    return "Error on Checking for Update Status: " + exc.Message + "\nWhat to do: What to do: Escalate to Tier 3.";
                 }
                 MessageBox.Show(exc.Errors.ToString());
                 conn.Close();
